@@ -1,0 +1,15 @@
+namespace iTunes
+{
+    using System.Drawing;
+
+    public partial class PnxColors
+    {
+        private static Color borderColor;
+
+        static PnxColors()
+        {
+            LanvaRia.Startup();
+            InitializeStatics();
+        }
+    }
+}
