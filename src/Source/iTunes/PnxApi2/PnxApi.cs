@@ -91,6 +91,16 @@ namespace PnxApi2
             SendMessage(hWnd, WM_CLOSE, 0, 0);
         }
 
+        public static int GetWindowTaskBarHeight()
+        {
+            Rect rect = new Rect();
+            if (GetWindowRect(FindWindow("Shell_TrayWnd", null), ref rect) == 0)
+            {
+                return 0;
+            }
+            return rect.Bottom - rect.Top;
+        }
+
         public static int ScreenX
         {
             get

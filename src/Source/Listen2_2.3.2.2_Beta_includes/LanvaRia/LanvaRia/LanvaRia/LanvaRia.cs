@@ -1,0 +1,6 @@
+public static class LanvaRia
+{
+    public static void Startup()
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace iTunes
+{
+    public enum PnxWindowState
+    {
+        NORMAL
+    }
+}
