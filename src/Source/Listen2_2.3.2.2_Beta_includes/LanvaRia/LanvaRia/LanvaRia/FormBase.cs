@@ -8,7 +8,6 @@ namespace iTunes
 
     public partial class FormBase
     {
-        private static readonly Cursor[] sizeCursors = new Cursor[] { Cursors.Default, Cursors.SizeWE, Cursors.SizeWE, Cursors.SizeNS, Cursors.SizeNWSE, Cursors.SizeNESW, Cursors.SizeNS, Cursors.SizeNESW, Cursors.SizeNWSE };
         private Rectangle normalBounds;
 
         private void ToggleMaximize()
@@ -33,22 +32,12 @@ namespace iTunes
             {
                 return -1;
             }
-            Point point = base.PointToClient(((Control) sender).PointToScreen(e.Location));
-            int num = (point.X < PnxApi.BorderWidth) ? PnxApi.HTLEFT : ((point.X >= (base.Width - PnxApi.BorderWidth)) ? PnxApi.HTRIGHT : 0);
-            if (point.Y < PnxApi.BorderWidth)
-            {
-                return num + PnxApi.HTTOP;
-            }
-            if (point.Y >= (base.Height - PnxApi.BorderWidth))
-            {
-                return num + PnxApi.HTBOTTOM;
-            }
-            return num;
+            return PnxFormState.HitTest(base.Size, base.PointToClient(((Control) sender).PointToScreen(e.Location)));
         }
 
         private void FormBase_MouseMove(object sender, MouseEventArgs e)
         {
-            ((Control) sender).Cursor = sizeCursors[Math.Max(this.HitTest(sender, e), 0)];
+            ((Control) sender).Cursor = PnxFormState.SizeCursors[Math.Max(this.HitTest(sender, e), 0)];
         }
 
         private void FormBase_MouseDown(object sender, MouseEventArgs e)

@@ -1,5 +1,6 @@
 namespace iTunes
 {
+    using PnxApi2;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -8,6 +9,7 @@ namespace iTunes
         private bool stateSaved = false;
         public PnxWindowState myWindowState;
         public static Size MinFormSize;
+        public static Cursor[] SizeCursors;
         private FormWindowState savedWindowState;
         private FormBorderStyle savedBorderStyle;
         private Rectangle savedBounds;
@@ -21,6 +23,21 @@ namespace iTunes
         {
             LanvaRia.Startup();
             MinFormSize = new Size(90, 80);
+            SizeCursors = new Cursor[] { Cursors.Default, Cursors.SizeWE, Cursors.SizeWE, Cursors.SizeNS, Cursors.SizeNWSE, Cursors.SizeNESW, Cursors.SizeNS, Cursors.SizeNESW, Cursors.SizeNWSE };
+        }
+
+        public static int HitTest(Size size, Point point)
+        {
+            int num = (point.X < PnxApi.BorderWidth) ? PnxApi.HTLEFT : ((point.X >= (size.Width - PnxApi.BorderWidth)) ? PnxApi.HTRIGHT : 0);
+            if (point.Y < PnxApi.BorderWidth)
+            {
+                return num + PnxApi.HTTOP;
+            }
+            if (point.Y >= (size.Height - PnxApi.BorderWidth))
+            {
+                return num + PnxApi.HTBOTTOM;
+            }
+            return num;
         }
     }
 }
