@@ -1,7 +1,9 @@
 /* Stand-in for Windows' user32.dll on X11 (Xlib): only the calls that iTunes.exe makes, each printed to stderr. */
 #include <stdio.h>
+#include <string.h>
 #include <unistd.h>
 #include <X11/Xlib.h>
+#include <X11/Xutil.h>
 
 typedef struct { int left, top, right, bottom; } RECT;
 
@@ -36,10 +38,34 @@ int SystemParametersInfo(int action, int param, int *value, int winini)
 	return 1;
 }
 
-void *FindWindow(const char *class_name, const char *window_name)
+/* The first window under w whose WM_CLASS class is class_name, or 0. */
+static Window find_class(Window w, const char *class_name)
 {
-	fprintf(stderr, "user32: FindWindow(%s, %s) = 0\n", class_name ? class_name : "NULL", window_name ? window_name : "NULL");
-	return NULL;
+	Window root, parent, *children, found = 0;
+	unsigned int count, i;
+	XClassHint hint;
+
+	if (XGetClassHint(dpy, w, &hint)) {
+		if (!strcmp(hint.res_class, class_name))
+			found = w;
+		XFree(hint.res_name);
+		XFree(hint.res_class);
+	}
+	if (!found && XQueryTree(dpy, w, &root, &parent, &children, &count)) {
+		for (i = 0; i < count && !found; i++)
+			found = find_class(children[i], class_name);
+		if (children)
+			XFree(children);
+	}
+	return found;
+}
+
+Window FindWindow(const char *class_name, const char *window_name)
+{
+	Window found = find_class(DefaultRootWindow(display()), class_name);
+
+	fprintf(stderr, "user32: FindWindow(%s, %s) = 0x%lx\n", class_name, window_name ? window_name : "NULL", found);
+	return found;
 }
 
 int GetWindowRect(Window w, RECT *rect)
