@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -15,6 +16,19 @@ namespace iTunes.Tests
     {
         private const BindingFlags Flags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         private static readonly ResourceManager Skin = new ResourceManager("iTunes.Properties.Resources", typeof(FormBase).Assembly);
+
+        [DllImport("libX11")]
+        private static extern IntPtr XOpenDisplay(string name);
+        [DllImport("libX11")]
+        private static extern IntPtr XDefaultRootWindow(IntPtr display);
+        [DllImport("libX11")]
+        private static extern IntPtr XCreateSimpleWindow(IntPtr display, IntPtr parent, int x, int y, int width, int height, int border, IntPtr borderPixel, IntPtr backgroundPixel);
+        [DllImport("libX11")]
+        private static extern int XSetClassHint(IntPtr display, IntPtr window, string[] hint);
+        [DllImport("libX11")]
+        private static extern int XSync(IntPtr display, bool discard);
+        [DllImport("libX11")]
+        private static extern int XCloseDisplay(IntPtr display);
 
         private static void Pump(Func<bool> done)
         {
@@ -104,6 +118,30 @@ namespace iTunes.Tests
             AssertSkin(form, "");
             AssertImage("btnMin", Get<Label>(form, "labelMin").Image);
             AssertImage("btnClose", Get<Label>(form, "labelClose").Image);
+        }
+
+        private static object MaximizedBoundsBeside(Rectangle taskbar)
+        {
+            IntPtr display = XOpenDisplay(null);
+            IntPtr window = XCreateSimpleWindow(display, XDefaultRootWindow(display), taskbar.X, taskbar.Y, taskbar.Width, taskbar.Height, 0, IntPtr.Zero, IntPtr.Zero);
+            XSetClassHint(display, window, new string[] { "taskbar", "Shell_TrayWnd" });
+            XSync(display, false);
+            try
+            {
+                return typeof(Form).GetProperty("MaximizedBounds", Flags).GetValue(Show<FormBase>(), null);
+            }
+            finally
+            {
+                XCloseDisplay(display);
+            }
+        }
+
+        [Test]
+        public void MaximizedBoundsLeaveOutATaskbarAtTheBottomOnly()
+        {
+            Rectangle screen = Screen.PrimaryScreen.Bounds;
+            Assert.AreEqual(new Rectangle(0, 0, screen.Width, screen.Height - 40), MaximizedBoundsBeside(new Rectangle(0, screen.Height - 40, screen.Width, 40)));
+            Assert.AreEqual(screen, MaximizedBoundsBeside(new Rectangle(0, 0, 40, screen.Height)));
         }
 
         [Test]

@@ -94,7 +94,7 @@ namespace PnxApi2
         public static int GetWindowTaskBarHeight()
         {
             Rect rect = new Rect();
-            if (GetWindowRect(FindWindow("Shell_TrayWnd", null), ref rect) == 0)
+            if (GetWindowRect(FindWindow("Shell_TrayWnd", null), ref rect) == 0 || rect.Right - rect.Left < rect.Bottom - rect.Top)
             {
                 return 0;
             }
