@@ -1,26 +1,19 @@
+using System.ComponentModel;
+
 namespace iTunes
 {
-    public partial class FormTextPage
+    public partial class FormTextPage : FormBaseSmall
     {
-        protected override void Dispose(bool disposing)
+        private IContainer components = null;
+
+        public FormTextPage()
         {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
+            this.InitializeComponent();
         }
 
-        private void InitializeComponent()
+        static FormTextPage()
         {
-            this.SuspendLayout();
-            // 
-            // FormTextPage
-            // 
-            this.ClientSize = new System.Drawing.Size(400, 300);
-            this.Name = "FormTextPage";
-            this.Text = "FormTextPage";
-            this.ResumeLayout(false);
+            LanvaRia.Startup();
         }
     }
 }
