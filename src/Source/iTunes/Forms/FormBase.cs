@@ -36,12 +36,11 @@ namespace iTunes
             base.MinimumSize = PnxFormState.MinFormSize;
             base.MaximizedBounds = new Rectangle(0, 0, PnxApi.ScreenX, PnxApi.ScreenY - PnxApi.GetWindowTaskBarHeight());
             int pvParam = 0;
-            if (PnxApi.SystemParametersInfo(0x26, 0, ref pvParam, 0) == 1)
+            if (PnxApi.SystemParametersInfo(PnxApi.SPI_GETDRAGFULLWINDOWS, 0, ref pvParam, 0) == 1)
             {
                 if (pvParam == 1)
                 {
-                    int num2 = 0;
-                    PnxApi.SystemParametersInfo(0x25, 0, ref num2, 2);
+                    PnxApi.SystemParametersInfo(PnxApi.SPI_SETDRAGFULLWINDOWS, 0, ref pvParam, PnxApi.SPIF_SENDCHANGE);
                     base.FormClosed += new FormClosedEventHandler(this.FormBase_FormClosed);
                 }
             }
@@ -119,11 +118,11 @@ namespace iTunes
 
         private void FormBase_MouseDown(object sender, MouseEventArgs e)
         {
-            int num = this.HitTest(sender, e);
-            if ((e.Button == MouseButtons.Left) && (num >= 0))
+            int hit = this.HitTest(sender, e);
+            if ((e.Button == MouseButtons.Left) && (hit >= 0))
             {
                 PnxApi.ReleaseCapture();
-                PnxApi.SendMessage(base.Handle, PnxApi.WM_SYSCOMMAND, (num == 0) ? (PnxApi.SC_MOVE + PnxApi.HTCAPTION) : (PnxApi.SC_SIZE + num), 0);
+                PnxApi.SendMessage(base.Handle, PnxApi.WM_SYSCOMMAND, (hit == 0) ? (PnxApi.SC_MOVE + PnxApi.HTCAPTION) : (PnxApi.SC_SIZE + hit), 0);
             }
         }
 

@@ -28,16 +28,16 @@ namespace iTunes
 
         public static int HitTest(Size size, Point point)
         {
-            int num = (point.X < PnxApi.BorderWidth) ? PnxApi.HTLEFT : ((point.X >= (size.Width - PnxApi.BorderWidth)) ? PnxApi.HTRIGHT : 0);
+            int side = (point.X < PnxApi.BorderWidth) ? PnxApi.HTLEFT : ((point.X >= (size.Width - PnxApi.BorderWidth)) ? PnxApi.HTRIGHT : 0);
             if (point.Y < PnxApi.BorderWidth)
             {
-                return num + PnxApi.HTTOP;
+                return side + PnxApi.HTTOP;
             }
             if (point.Y >= (size.Height - PnxApi.BorderWidth))
             {
-                return num + PnxApi.HTBOTTOM;
+                return side + PnxApi.HTBOTTOM;
             }
-            return num;
+            return side;
         }
     }
 }
