@@ -1,4 +1,3 @@
-using PnxApi2;
 using System;
 using System.Runtime.InteropServices;
 

@@ -1,4 +1,3 @@
-using iTunes.Properties;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -1,4 +1,3 @@
-using iTunes.Properties;
 using System.CodeDom.Compiler;
 using System.Configuration;
 using System.Runtime.CompilerServices;
